@@ -12,6 +12,7 @@ namespace Velraren.OnsiteClient.Infrastructure
     {
         public const string Bvents = "bvents";
         public const string CheckinPoints = "checkinPoints";
+        public const string BadgeTemplates = "badgeTemplates";
 
         private static readonly object Sync = new object();
 

@@ -7,6 +7,7 @@ using Velraren.OnsiteClient.Presenters;
 using Velraren.OnsiteClient.Views;
 using Velraren.OnsiteClient.Entity.Aggregates.BadgeAggregate;
 using Velraren.OnsiteClient.AppInfrastructure;
+using Resource = Velraren.OnsiteClient.AppInfrastructure.Resource;
 using Velraren.OnsiteClient.AppInfrastructure.Extensions;
 using System.IO;
 using Velraren.OnsiteClient.AppInfrastructure.Utilities;
