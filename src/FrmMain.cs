@@ -55,6 +55,7 @@ namespace Velraren.OnsiteClient.WinformApp
             panelContent.Dock = DockStyle.Fill;
             panelContent.BackColor = Color.FromArgb(242, 242, 245);
 
+            menu.Items.Add("打印胸卡", null, MenuPrintBadge_Click);
             Controls.Add(panelContent);
             Controls.Add(panelNav);
             Controls.Add(menu);
@@ -112,6 +113,18 @@ namespace Velraren.OnsiteClient.WinformApp
         public void SetRefreshBtnVisible(bool visible)
         {
             btnRefresh.Visible = visible;
+        }
+
+        /// <summary>Chooses a print task's name and badge template; the sub-title shows them.</summary>
+        private void MenuPrintBadge_Click(object sender, EventArgs e)
+        {
+            using (var frm = new UserControls.PrintBadge.FrmSelectBadgeTemplate(showTaskName: true, autoSelectTemp: true))
+            {
+                if (frm.ShowDialog(this) == DialogResult.OK)
+                {
+                    SetNavSubTitle(frm.TaskName + " - " + frm.SelectedTemplate.Title);
+                }
+            }
         }
 
         private void UpdateNav()
