@@ -22,7 +22,7 @@ namespace Velraren.OnsiteClient.Entity.Aggregates.BadgeAggregate
         /// <summary>The cover image of the design: <c>&lt;DataFolder&gt;/covers/&lt;BventId&gt;/&lt;Id&gt;.png</c>.</summary>
         public string GetDesignCoverImageFilePath()
         {
-            return Path.Combine(ClientRuntimes.Settings.DataFolder, "covers", BventId ?? "", Id + ".png");
+            return Path.Combine(ClientRuntimes.Settings.DataFolder, "covers", BventId, Id + ".png");
         }
     }
 }
