@@ -8,6 +8,13 @@ namespace Velraren.OnsiteClient.AppInfrastructure.Resource
     public static class ResourceVisitor
     {
         private static readonly Dictionary<string, Dictionary<string, string>> Tables = new Dictionary<string, Dictionary<string, string>>();
+        private static List<MobileAreaCode> _mobileAreaCodes;
+
+        /// <summary>The mobile area codes offered for a phone number, mainland China first.</summary>
+        public static List<MobileAreaCode> MobileAreaCodes
+        {
+            get => _mobileAreaCodes ?? (_mobileAreaCodes = ReadTable<List<MobileAreaCode>>("mobileAreaCodes.json"));
+        }
 
         /// <summary>The table's text for the key, else the default, else the key itself.</summary>
         public static string GetString(string key, string defaultValue = null)
