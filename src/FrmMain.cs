@@ -3,7 +3,14 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Newtonsoft.Json;
+using Velraren.OnsiteClient.AppInfrastructure;
+using Velraren.OnsiteClient.AppInfrastructure.Extensions;
+using Velraren.OnsiteClient.AppInfrastructure.Resource;
 using Velraren.OnsiteClient.BaseControls;
+using Velraren.OnsiteClient.Entity.Aggregates.CheckinPointAggregate;
+using Velraren.OnsiteClient.Infrastructure;
+using Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints;
 
 namespace Velraren.OnsiteClient.WinformApp
 {
@@ -21,6 +28,10 @@ namespace Velraren.OnsiteClient.WinformApp
         private readonly Label lblSubTitle = new Label();
         private readonly Button btnRefresh = new Button();
         private readonly Panel panelContent = new Panel();
+        private readonly ContextMenuStrip checkinPointMenu = new ContextMenuStrip();
+
+        /// <summary>The check-in point last chosen in the list; null until one is.</summary>
+        public CheckinPoint SelectedCheckinPoint;
 
         public FrmMain()
         {
@@ -60,6 +71,11 @@ namespace Velraren.OnsiteClient.WinformApp
             Controls.Add(menu);
             MainMenuStrip = menu;
             UpdateNav();
+
+            MenuItems.Add("新建展商签到点", null, (s, e) => EditCheckinPoint(null, false));
+            checkinPointMenu.Items.Add("编辑", null, (s, e) => EditCheckinPoint(SelectedCheckinPoint, false));
+            checkinPointMenu.Items.Add("复制", null, (s, e) => EditCheckinPoint(SelectedCheckinPoint, true));
+            ShowScreen(NewCheckinPointList());
         }
 
         /// <summary>The screen shown now, or null.</summary>
@@ -112,6 +128,40 @@ namespace Velraren.OnsiteClient.WinformApp
         public void SetRefreshBtnVisible(bool visible)
         {
             btnRefresh.Visible = visible;
+        }
+
+        /// <summary>The home screen: the selected event's check-in points; choosing one offers to edit or copy it.</summary>
+        private UcSelectSpotView NewCheckinPointList()
+        {
+            var points = LocalData.Load<CheckinPoint>(LocalData.CheckinPoints).Where(p => p.BventId == ClientRuntimes.Settings.SelectedBventId).ToList();
+            var list = new UcSelectSpotView(points) { Title = ResourceVisitor.GetString("ReportView_Visitor_TypeCheckin") };
+            list.CheckinPointChanged += (s, e) =>
+            {
+                SelectedCheckinPoint = e.CheckinPoint;
+                checkinPointMenu.Items[0].Enabled = checkinPointMenu.Items[1].Enabled = e.CheckinPoint.Type == "Organization";
+                checkinPointMenu.Show(Cursor.Position);
+            };
+            return list;
+        }
+
+        /// <summary>Opens the edit screen on a copy of the point's record (a new point when null); a save renews the list.</summary>
+        private void EditCheckinPoint(CheckinPoint point, bool isCopy)
+        {
+            var record = point == null ? null : JsonConvert.DeserializeObject<CheckinPoint>(JsonConvert.SerializeObject(point));
+            var screen = new UcEditCheckinPoint_Organization(record, isCopy) { Title = "Organization".GetFormattedCheckinPointTypeName() };
+            screen.SaveSuccessed += (s, e) =>
+            {
+                var home = _screens[0];
+                var list = NewCheckinPointList();
+                list.MainContainer = this;
+                list.Dock = DockStyle.Fill;
+                list.Visible = false;
+                _screens[0] = list;
+                panelContent.Controls.Remove(home);
+                panelContent.Controls.Add(list);
+                home.Dispose();
+            };
+            ShowScreen(screen);
         }
 
         private void UpdateNav()

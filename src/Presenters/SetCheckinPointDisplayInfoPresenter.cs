@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using Velraren.OnsiteClient.Entity.Aggregates.BventAggregate;
+using Velraren.OnsiteClient.Views;
+
+namespace Velraren.OnsiteClient.Presenters
+{
+    /// <summary>Fills the display-fields dialog: the event's exhibitor fields and the point's two columns.</summary>
+    public class SetCheckinPointDisplayInfoPresenter
+    {
+        private readonly ICheckinPointDisplayInfoView _view;
+
+        public SetCheckinPointDisplayInfoPresenter(ICheckinPointDisplayInfoView view)
+        {
+            _view = view;
+        }
+
+        public void InitView()
+        {
+            _view.RendView();
+            _view.DisplayFields = EditCheckinPointPersenter.SelectedBvent()?.ExhibitorFields ?? new List<BventField>();
+            _view.LeftDisplayFields = EditCheckinPointPersenter.ReadFields(_view.DataContext.LeftCheckinDisplay);
+            _view.RightDisplayFields = EditCheckinPointPersenter.ReadFields(_view.DataContext.RightCheckinDisplay);
+        }
+    }
+}
