@@ -15,22 +15,21 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
         public FrmChangePwd(string currentPassword)
         {
             Text = Resource.GetString("ChangePwd_Title", "修改密码");
-            ClientSize = new Size(300, 130);
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
+            BackColor = Color.White;
+            ClientSize = new Size(300, 150);
+            StartPosition = FormStartPosition.CenterScreen;
             ShowInTaskbar = false;
-            MaximizeBox = false;
-            MinimizeBox = false;
 
-            var lblPwd = new Label { Text = Resource.GetString("ChangePwd_Label_NewPwd", "新密码："), Location = new Point(20, 25), AutoSize = true };
-            txtPwd.Location = new Point(100, 22);
+            var lblTitle = new Label { Text = Text, Location = new Point(20, 15), AutoSize = true, Font = new Font(Font, FontStyle.Bold) };
+            var lblPwd = new Label { Text = Resource.GetString("ChangePwd_Label_NewPwd", "新密码："), Location = new Point(20, 58), AutoSize = true };
+            txtPwd.Location = new Point(100, 55);
             txtPwd.Width = 170;
             txtPwd.MaxLength = 20;
             txtPwd.Text = currentPassword;
-            var btnOk = new Button { Text = Resource.GetString("System_Btn_Confirm", "确定"), Location = new Point(110, 80) };
+            var btnOk = new Button { Text = Resource.GetString("System_Btn_Confirm", "确定"), Location = new Point(110, 100) };
             btnOk.Click += btnOk_Click;
-            var btnCancel = new Button { Text = Resource.GetString("System_Btn_Cancel", "取消"), Location = new Point(195, 80), DialogResult = DialogResult.Cancel };
-            Controls.AddRange(new Control[] { lblPwd, txtPwd, btnOk, btnCancel });
+            var btnCancel = new Button { Text = Resource.GetString("System_Btn_Cancel", "取消"), Location = new Point(195, 100), DialogResult = DialogResult.Cancel };
+            Controls.AddRange(new Control[] { lblTitle, lblPwd, txtPwd, btnOk, btnCancel });
             AcceptButton = btnOk;
             CancelButton = btnCancel;
         }
