@@ -22,11 +22,12 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
 
             var lblTitle = new Label { Text = Text, Location = new Point(20, 15), AutoSize = true, Font = new Font(Font, FontStyle.Bold) };
             var lblPwd = new Label { Text = Resource.GetString("ChangePwd_Label_NewPwd", "新密码："), Location = new Point(20, 58), AutoSize = true };
+            txtPwd.Name = "txtPwd";
             txtPwd.Location = new Point(100, 55);
             txtPwd.Width = 170;
             txtPwd.MaxLength = 20;
             txtPwd.Text = currentPassword;
-            var btnOk = new Button { Text = Resource.GetString("System_Btn_Confirm", "确定"), Location = new Point(110, 100) };
+            var btnOk = new Button { Name = "btnOk", Text = Resource.GetString("System_Btn_Confirm", "确定"), Location = new Point(110, 100) };
             btnOk.Click += btnOk_Click;
             var btnCancel = new Button { Text = Resource.GetString("System_Btn_Cancel", "取消"), Location = new Point(195, 100), DialogResult = DialogResult.Cancel };
             Controls.AddRange(new Control[] { lblTitle, lblPwd, txtPwd, btnOk, btnCancel });

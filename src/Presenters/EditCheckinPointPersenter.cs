@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Velraren.OnsiteClient.AppInfrastructure;
 using Velraren.OnsiteClient.AppInfrastructure.Resource;
+using Velraren.OnsiteClient.Entity.Aggregates.BadgeAggregate;
 using Velraren.OnsiteClient.Entity.Aggregates.BventAggregate;
 using Velraren.OnsiteClient.Entity.Aggregates.CheckinPointAggregate;
 using Velraren.OnsiteClient.Infrastructure;
@@ -23,7 +24,7 @@ namespace Velraren.OnsiteClient.Presenters
             _view = view;
         }
 
-        /// <summary>Shows the point (a new one when the view has none), its columns and the event's attendee types.</summary>
+        /// <summary>Shows the point (a new one when the view has none), its badge template, its columns and the event's attendee types.</summary>
         public void InitView()
         {
             if (_view.DataContext == null)
@@ -31,6 +32,10 @@ namespace Velraren.OnsiteClient.Presenters
                 _view.DataContext = new CheckinPoint();
             }
             _view.RenderView();
+            if (!_view.DataContext.PrintTemplateId.IsNullOrWhiteSpace())
+            {
+                _view.SelectedTemplate = LocalData.Load<BadgeTemplate>(LocalData.BadgeTemplates).FirstOrDefault(t => t.Id == _view.DataContext.PrintTemplateId);
+            }
             _view.LeftDisplayFields = ReadFields(_view.DataContext.LeftCheckinDisplay);
             _view.RightDisplayFields = ReadFields(_view.DataContext.RightCheckinDisplay);
             _view.AttendeeTypes = SelectedBvent()?.AttendeeTypes ?? new List<AttendeeType>();

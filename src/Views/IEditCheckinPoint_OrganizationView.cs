@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Velraren.OnsiteClient.Entity.Aggregates.BadgeAggregate;
 using Velraren.OnsiteClient.Entity.Aggregates.BventAggregate;
 using Velraren.OnsiteClient.Entity.Aggregates.CheckinPointAggregate;
 
@@ -34,6 +35,9 @@ namespace Velraren.OnsiteClient.Views
         string PrintTemplateType { get; }
 
         string PrintTemplateId { get; }
+
+        /// <summary>The chosen badge template; assigning it shows its title.</summary>
+        BadgeTemplate SelectedTemplate { get; set; }
 
         bool IsNeededReceiveInfo { get; }
 
