@@ -76,6 +76,7 @@ namespace Velraren.OnsiteClient.WinformApp
             MenuItems.Add("新建展商签到点", null, (s, e) => EditCheckinPoint(null, false));
             checkinPointMenu.Items.Add("编辑", null, (s, e) => EditCheckinPoint(SelectedCheckinPoint, false));
             checkinPointMenu.Items.Add("复制", null, (s, e) => EditCheckinPoint(SelectedCheckinPoint, true));
+            checkinPointMenu.Items.Add(ResourceVisitor.GetString("SetExhibitorCheckinInfoView_Title"), null, MenuCheckinUserInfo_Click);
             ShowScreen(NewCheckinPointList());
         }
 
@@ -173,6 +174,18 @@ namespace Velraren.OnsiteClient.WinformApp
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {
                     SetNavSubTitle(frm.TaskName + " - " + frm.SelectedTemplate.Title);
+                }
+            }
+        }
+
+        /// <summary>Collects the check-in person's name and mobile for the chosen point; the sub-title shows them.</summary>
+        private void MenuCheckinUserInfo_Click(object sender, EventArgs e)
+        {
+            using (var frm = new UserControls.Delivery.FrmSetCheckinUserInfo(SelectedCheckinPoint, canCheckIn: true))
+            {
+                if (frm.ShowDialog(this) == DialogResult.OK)
+                {
+                    SetNavSubTitle((frm.CheckinName + " " + frm.CheckinPhone).Trim());
                 }
             }
         }

@@ -42,7 +42,7 @@ namespace OnsiteClient.Tests
                 Choose(main, "展商报到处");
                 Assert.Equal("cp-org-a", main.SelectedCheckinPoint.Id);
                 Assert.True(Menu(main).Visible);
-                Assert.Equal(new[] { "编辑", "复制" }, Menu(main).Items.Cast<ToolStripItem>().Where(i => i.Enabled).Select(i => i.Text));
+                Assert.Equal(new[] { "编辑", "复制", "展商签到" }, Menu(main).Items.Cast<ToolStripItem>().Where(i => i.Enabled).Select(i => i.Text));
             }
         }
 
