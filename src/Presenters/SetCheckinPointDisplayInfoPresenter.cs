@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using Velraren.OnsiteClient.Entity.Aggregates.BventAggregate;
 using Velraren.OnsiteClient.Views;
 
 namespace Velraren.OnsiteClient.Presenters
@@ -17,7 +15,7 @@ namespace Velraren.OnsiteClient.Presenters
         public void InitView()
         {
             _view.RendView();
-            _view.DisplayFields = EditCheckinPointPersenter.SelectedBvent()?.ExhibitorFields ?? new List<BventField>();
+            _view.DisplayFields = EditCheckinPointPersenter.SelectedBvent()?.ExhibitorFields;
             _view.LeftDisplayFields = EditCheckinPointPersenter.ReadFields(_view.DataContext.LeftCheckinDisplay);
             _view.RightDisplayFields = EditCheckinPointPersenter.ReadFields(_view.DataContext.RightCheckinDisplay);
         }
