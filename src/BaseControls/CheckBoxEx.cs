@@ -75,11 +75,8 @@ namespace Velraren.OnsiteClient.BaseControls
             }
             else
             {
-                if (BackgroundImage == null)
-                {
-                    using (var pen = new Pen(Color.FromArgb(191, 191, 191)))
-                        g.DrawRectangle(pen, box);
-                }
+                using (var pen = new Pen(Color.FromArgb(191, 191, 191)))
+                    g.DrawRectangle(pen, box);
                 if (checkState == CheckState.Indeterminate)
                 {
                     var inner = Rectangle.Inflate(box, -size / 4, -size / 4);
