@@ -3,7 +3,14 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Newtonsoft.Json;
+using Velraren.OnsiteClient.AppInfrastructure;
+using Velraren.OnsiteClient.AppInfrastructure.Extensions;
+using Velraren.OnsiteClient.AppInfrastructure.Resource;
 using Velraren.OnsiteClient.BaseControls;
+using Velraren.OnsiteClient.Entity.Aggregates.CheckinPointAggregate;
+using Velraren.OnsiteClient.Infrastructure;
+using Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints;
 
 namespace Velraren.OnsiteClient.WinformApp
 {
@@ -21,6 +28,10 @@ namespace Velraren.OnsiteClient.WinformApp
         private readonly Label lblSubTitle = new Label();
         private readonly Button btnRefresh = new Button();
         private readonly Panel panelContent = new Panel();
+        private readonly ContextMenuStrip checkinPointMenu = new ContextMenuStrip();
+
+        /// <summary>The check-in point last chosen in the list; null until one is.</summary>
+        public CheckinPoint SelectedCheckinPoint;
 
         public FrmMain()
         {
@@ -61,6 +72,12 @@ namespace Velraren.OnsiteClient.WinformApp
             Controls.Add(menu);
             MainMenuStrip = menu;
             UpdateNav();
+
+            MenuItems.Add("新建展商签到点", null, (s, e) => EditCheckinPoint(null, false));
+            checkinPointMenu.Items.Add("编辑", null, (s, e) => EditCheckinPoint(SelectedCheckinPoint, false));
+            checkinPointMenu.Items.Add("复制", null, (s, e) => EditCheckinPoint(SelectedCheckinPoint, true));
+            checkinPointMenu.Items.Add(ResourceVisitor.GetString("SetExhibitorCheckinInfoView_Title"), null, MenuCheckinUserInfo_Click);
+            ShowScreen(NewCheckinPointList());
         }
 
         /// <summary>The screen shown now, or null.</summary>
@@ -115,6 +132,40 @@ namespace Velraren.OnsiteClient.WinformApp
             btnRefresh.Visible = visible;
         }
 
+        /// <summary>The home screen: the selected event's check-in points; choosing one offers to edit or copy it.</summary>
+        private UcSelectSpotView NewCheckinPointList()
+        {
+            var points = LocalData.Load<CheckinPoint>(LocalData.CheckinPoints).Where(p => p.BventId == ClientRuntimes.Settings.SelectedBventId).ToList();
+            var list = new UcSelectSpotView(points) { Title = ResourceVisitor.GetString("ReportView_Visitor_TypeCheckin") };
+            list.CheckinPointChanged += (s, e) =>
+            {
+                SelectedCheckinPoint = e.CheckinPoint;
+                checkinPointMenu.Items[0].Enabled = checkinPointMenu.Items[1].Enabled = e.CheckinPoint.Type == "Organization";
+                checkinPointMenu.Show(Cursor.Position);
+            };
+            return list;
+        }
+
+        /// <summary>Opens the edit screen on a copy of the point's record (a new point when null); a save renews the list.</summary>
+        private void EditCheckinPoint(CheckinPoint point, bool isCopy)
+        {
+            var record = point == null ? null : JsonConvert.DeserializeObject<CheckinPoint>(JsonConvert.SerializeObject(point));
+            var screen = new UcEditCheckinPoint_Organization(record, isCopy) { Title = "Organization".GetFormattedCheckinPointTypeName() };
+            screen.SaveSuccessed += (s, e) =>
+            {
+                var home = _screens[0];
+                var list = NewCheckinPointList();
+                list.MainContainer = this;
+                list.Dock = DockStyle.Fill;
+                list.Visible = false;
+                _screens[0] = list;
+                panelContent.Controls.Remove(home);
+                panelContent.Controls.Add(list);
+                home.Dispose();
+            };
+            ShowScreen(screen);
+        }
+
         /// <summary>Chooses a print task's name and badge template; the sub-title shows them.</summary>
         private void MenuPrintBadge_Click(object sender, EventArgs e)
         {
@@ -123,6 +174,18 @@ namespace Velraren.OnsiteClient.WinformApp
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {
                     SetNavSubTitle(frm.TaskName + " - " + frm.SelectedTemplate.Title);
+                }
+            }
+        }
+
+        /// <summary>Collects the check-in person's name and mobile for the chosen point; the sub-title shows them.</summary>
+        private void MenuCheckinUserInfo_Click(object sender, EventArgs e)
+        {
+            using (var frm = new UserControls.Delivery.FrmSetCheckinUserInfo(SelectedCheckinPoint, canCheckIn: true))
+            {
+                if (frm.ShowDialog(this) == DialogResult.OK)
+                {
+                    SetNavSubTitle((frm.CheckinName + " " + frm.CheckinPhone).Trim());
                 }
             }
         }
