@@ -59,6 +59,8 @@ namespace Velraren.OnsiteClient.WinformApp
             Controls.Add(panelNav);
             Controls.Add(menu);
             MainMenuStrip = menu;
+            menu.Items.Add("签到统计", null, (s, e) => ShowScreen(new UserControls.Statistics.UcCheckinRecordStatisticsView()));
+            menu.Items.Add("展商统计", null, (s, e) => ShowScreen(new UserControls.Statistics.UcExhibitorStatisticsView()));
             UpdateNav();
         }
 

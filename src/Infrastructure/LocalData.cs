@@ -12,6 +12,9 @@ namespace Velraren.OnsiteClient.Infrastructure
     {
         public const string Bvents = "bvents";
         public const string CheckinPoints = "checkinPoints";
+        public const string Attendees = "attendees";
+        public const string Exhibitors = "exhibitors";
+        public const string CheckinRecords = "checkinRecords";
 
         private static readonly object Sync = new object();
 

@@ -3,12 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Velraren.OnsiteClient.AppInfrastructure.Resource;
-using Velraren.OnsiteClient.AppInfrastructure.Utils;
-using Velraren.OnsiteClient.AppInfrastructure.ClientRuntimes;
+using Velraren.OnsiteClient.AppInfrastructure.Utilities;
+using static Velraren.OnsiteClient.AppInfrastructure.ClientRuntimes;
 using Velraren.OnsiteClient.BaseControls;
 using Velraren.OnsiteClient.Entity.Statistics;
-using Velraren.OnsiteClient.Presenters.Statistics;
-using Velraren.OnsiteClient.Presenters.Master;
+using Velraren.OnsiteClient.Presenters;
 
 namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
 {
@@ -19,7 +18,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
     {
         /// <summary>
         /// The first entry maps to an empty value, so picking it leaves CheckinPointType blank and
-        /// the type filter in RefreshView is skipped, which shows every point type.
+        /// the type filter in RenderViewCore is skipped, which shows every point type.
         /// </summary>
         private static readonly List<KeyValuePair<string, string>> Types = new List<KeyValuePair<string, string>>()
         {
@@ -37,7 +36,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
         /// its Statistics is null, and the grids are only touched when CategStats is a
         /// CategStatsOfAttendee.
         /// </summary>
-        private void RefreshView()
+        private void RenderViewCore()
         {
             // These "not yet" labels are reset on every refresh. This is needed because the zero
             // check further down may hide the unattended pair, and without the reset they would

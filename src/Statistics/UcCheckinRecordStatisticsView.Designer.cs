@@ -577,7 +577,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
             timeFrom.Name = "timeFrom";
             timeFrom.Size = new System.Drawing.Size(130, 26);
             timeFrom.TabIndex = 130;
-            timeFrom.Value = new System.DateTime(1753, 1, 26, 0, 0, 0, 0);
+            timeFrom.Value = new System.DateTime(1753, 1, 1, 0, 0, 0, 0);
             timeFrom.ValueChanged += timeFrom_ValueChanged;
             // 
             // timeTo

@@ -24,18 +24,6 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
         public AttendeeStatistics DataContext { get; set; }
 
         /// <summary>
-        /// The key is the localized display text and the value is the type code that
-        /// CheckinPointType returns. The list is static, so the texts are resolved once per process
-        /// and are not refreshed if the language changes later.
-        /// </summary>
-        private static readonly List<KeyValuePair<string, string>> Types = new List<KeyValuePair<string, string>>
-        {
-            new KeyValuePair<string, string>( ResourceVisitor.GetString("ReportView_Visitor_TypeCheckin", "签到点"), "CHECKIN"), 
-            new KeyValuePair<string, string>( ResourceVisitor.GetString("ReportView_Visitor_TypePrinter", "制证点"), "PRINT"),
-            new KeyValuePair<string, string>( ResourceVisitor.GetString("ReportView_Visitor_TypeCertificate", "领证点"), "GETCERTIFICATE"),
-            new KeyValuePair<string, string>( ResourceVisitor.GetString("ReportView_Visitor_TypeCompanion", "同行人"), "COMPANION"), 
-        };
-        /// <summary>
         /// 签到点类型
         /// </summary>
         public string CheckinPointType
@@ -168,6 +156,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
             this.lblAllAttendeeCount.Tag = 0L;
             this.lblCheckinCount.Tag = 0L;
             _persenter = new AttendeeStatisticsPersenter(this);
+            RefreshRequested += btnRefresh_Click;
 
             // With IsLightBvent set, the access-point tab is removed, so its search and export
             // cannot be reached.

@@ -1,6 +1,6 @@
 using Velraren.OnsiteClient.BaseControls;
 using Velraren.OnsiteClient.Entity.Statistics;
-using Velraren.OnsiteClient.Presenters.Statistics;
+using Velraren.OnsiteClient.Presenters;
 using Velraren.OnsiteClient.Views;
 using System;
 using System.Collections.Generic;

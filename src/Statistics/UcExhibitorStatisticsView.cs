@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Velraren.OnsiteClient.Views;
 using Velraren.OnsiteClient.AppInfrastructure;
 using Velraren.OnsiteClient.AppInfrastructure.Extensions;
+using Resource = Velraren.OnsiteClient.AppInfrastructure.Resource;
 using Velraren.OnsiteClient.BaseControls;
 using Velraren.OnsiteClient.Entity.Statistics;
 using Velraren.OnsiteClient.Presenters;
@@ -115,6 +116,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
             // The presenter is created after InitializeComponent, so the controls that this view's
             // properties read already exist when it receives the view.
             _persenter = new ExhibitorStatisticsPersenter(this);
+            RefreshRequested += (s, e) => RefreshView();
         }
 
         protected override async void OnLoad(EventArgs e)
@@ -294,6 +296,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
         {
             this.SafeRunMethod(() =>
             {
+                ShowView();
             });
         }
         #endregion
