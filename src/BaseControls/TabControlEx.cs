@@ -62,6 +62,17 @@ namespace Velraren.OnsiteClient.BaseControls
             set { selectedItemHighlightWidthSameAsTextWidth = value; Invalidate(); }
         }
 
+        /// <summary>
+        /// Mono enters the tab control while it removes the selected page that holds the focus,
+        /// before it moves the selected index back into range; reading SelectedTab then throws.
+        /// </summary>
+        protected override void OnEnter(EventArgs e)
+        {
+            if (SelectedIndex >= TabCount)
+                return;
+            base.OnEnter(e);
+        }
+
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             Invalidate();

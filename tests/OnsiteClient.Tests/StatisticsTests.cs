@@ -75,11 +75,14 @@ namespace OnsiteClient.Tests
             {
                 var screen = Assert.IsType<UcCheckinRecordStatisticsView>(main.CurrentScreen);
                 var tabs = Find<TabControl>(screen, "tabContainer");
+                tabs.SelectedIndex = 3;
+                Find<UcSearchInput>(screen, "ucSearchInputSession").Controls.OfType<TextBox>().Single().Focus();
                 Reload(screen, () => Call(screen, "queryToday_Click"));
                 Assert.Equal("6 2 2 -- 2", Labels(screen, "lblAllAttendeeCount", "lblCheckinCount", "lblPrintedCount", "lblCertificateReceviedCount", "lblAccessOfAttendedCount"));
                 Assert.Equal(new[] { "主入口注册签到,1", "主会场签到,0", "分论坛签到,2", "午餐签到,0" }, Rows(Find<DataGridView>(screen, "dgvCheckinPointStatics")));
                 Assert.Equal(new[] { "专业观众,2,1,1,1", "VIP,1,1,0,0", "媒体,0,0,0,0", "展商,3,0,1,1" }, Rows(Find<DataGridView>(screen, "dgvAttendeeTypeStatics")));
                 Assert.Equal(3, tabs.TabPages.Count);
+                Assert.Equal(2, tabs.SelectedIndex);
                 Assert.Equal(1, screen.DataContext.Statistics.AttendeeCountOfReceivedCertificate);
 
                 Reload(screen, () => Call(screen, "queryAll_Click"));
