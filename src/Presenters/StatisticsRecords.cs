@@ -55,7 +55,6 @@ namespace Velraren.OnsiteClient.Presenters
         {
             return time != null && (_from == null || time >= _from) && (_to == null || time <= _to);
         }
-
     }
 
     /// <summary>Writes a table to an .xlsx file.</summary>
