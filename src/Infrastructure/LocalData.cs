@@ -12,6 +12,7 @@ namespace Velraren.OnsiteClient.Infrastructure
     {
         public const string Bvents = "bvents";
         public const string CheckinPoints = "checkinPoints";
+        public const string BadgeTemplates = "badgeTemplates";
         public const string Attendees = "attendees";
         public const string Exhibitors = "exhibitors";
         public const string CheckinRecords = "checkinRecords";
