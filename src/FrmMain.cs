@@ -71,6 +71,8 @@ namespace Velraren.OnsiteClient.WinformApp
             Controls.Add(panelNav);
             Controls.Add(menu);
             MainMenuStrip = menu;
+            menu.Items.Add("签到统计", null, (s, e) => ShowScreen(new UserControls.Statistics.UcCheckinRecordStatisticsView()));
+            menu.Items.Add("展商统计", null, (s, e) => ShowScreen(new UserControls.Statistics.UcExhibitorStatisticsView()));
             UpdateNav();
 
             MenuItems.Add("新建展商签到点", null, (s, e) => EditCheckinPoint(null, false));
