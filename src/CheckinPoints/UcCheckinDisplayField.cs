@@ -87,7 +87,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
         /// </summary>
         private void ckbAllowEdit_Click(object sender, EventArgs e)
         {
-            if (BventField != null && BventField.AllowEdit)
+            if (BventField != null && !BventField.DisableEdit)
             {
                 AllowEdit = !AllowEdit;
             }

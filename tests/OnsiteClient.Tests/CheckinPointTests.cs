@@ -182,6 +182,9 @@ namespace OnsiteClient.Tests
                 Modal.Answer<FrmSetDisplayInfoOrganization>(() => Call(again, "btnSetDisplayInfo_Click", null, EventArgs.Empty), dialog =>
                 {
                     Assert.Equal("BoothNo Contact | Mobile", Columns(dialog.LeftDisplayFields, dialog.RightDisplayFields));
+                    // Switched off, 允许编辑 can be switched on again.
+                    Call(Find<FlowLayoutPanel>(dialog, "leftDisplay").Controls["BoothNo"], "ckbAllowEdit_Click", null, EventArgs.Empty);
+                    Assert.True(dialog.LeftDisplayFields[0].AllowEdit);
                     Call(dialog, "BtnCancel_Click", null, EventArgs.Empty);
                 });
             }
