@@ -67,15 +67,14 @@ namespace Velraren.OnsiteClient.WinformApp
             panelContent.BackColor = Color.FromArgb(242, 242, 245);
 
             menu.Items.Add("打印胸卡", null, MenuPrintBadge_Click);
+            menu.Items.Add("签到统计", null, (s, e) => ShowScreen(new UserControls.Statistics.UcCheckinRecordStatisticsView()));
+            menu.Items.Add("展商统计", null, (s, e) => ShowScreen(new UserControls.Statistics.UcExhibitorStatisticsView()));
+            menu.Items.Add("新建展商签到点", null, (s, e) => EditCheckinPoint(null, false));
             Controls.Add(panelContent);
             Controls.Add(panelNav);
             Controls.Add(menu);
             MainMenuStrip = menu;
-            menu.Items.Add("签到统计", null, (s, e) => ShowScreen(new UserControls.Statistics.UcCheckinRecordStatisticsView()));
-            menu.Items.Add("展商统计", null, (s, e) => ShowScreen(new UserControls.Statistics.UcExhibitorStatisticsView()));
-            UpdateNav();
 
-            MenuItems.Add("新建展商签到点", null, (s, e) => EditCheckinPoint(null, false));
             checkinPointMenu.Items.Add("编辑", null, (s, e) => EditCheckinPoint(SelectedCheckinPoint, false));
             checkinPointMenu.Items.Add("复制", null, (s, e) => EditCheckinPoint(SelectedCheckinPoint, true));
             checkinPointMenu.Items.Add(ResourceVisitor.GetString("SetExhibitorCheckinInfoView_Title"), null, MenuCheckinUserInfo_Click);
