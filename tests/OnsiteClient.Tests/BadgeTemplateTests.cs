@@ -12,6 +12,7 @@ using Velraren.OnsiteClient.WinformApp;
 using Velraren.OnsiteClient.WinformApp.UserControls.BadgeDesigner;
 using Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge;
 using Xunit;
+using static OnsiteClient.Tests.Ui;
 
 namespace OnsiteClient.Tests
 {
@@ -60,7 +61,7 @@ namespace OnsiteClient.Tests
                     Click(Cells(f)[0]);
                     Click(f.Controls.Find("btnPrint", true)[0]);
                 });
-                var subTitle = (Label)typeof(FrmMain).GetField("lblSubTitle", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                var subTitle = Field<Label>(main, "lblSubTitle");
 
                 Assert.StartsWith("PrintTask_", taskName);
                 Assert.Equal("选择固定模板", fixedTitle);
@@ -168,23 +169,12 @@ namespace OnsiteClient.Tests
         /// <summary>Waits until every cell shows a cover (or the placeholder) under its template's title.</summary>
         private static bool CoversShown(Form form)
         {
-            return WaitFor(() => Cells(form).All(c => c.Thumb != null && c.Title == ((BadgeTemplate)c.Tag).Title));
+            return Pump(() => Cells(form).All(c => c.Thumb != null && c.Title == ((BadgeTemplate)c.Tag).Title));
         }
 
         private static void Click(Control control)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { System.EventArgs.Empty });
-        }
-
-        /// <summary>Pumps the UI thread until the condition holds (true) or 10 seconds pass (false).</summary>
-        private static bool WaitFor(Func<bool> condition)
-        {
-            for (int i = 0; i < 500 && !condition(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return condition();
         }
     }
 }

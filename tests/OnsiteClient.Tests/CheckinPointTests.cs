@@ -11,6 +11,7 @@ using Velraren.OnsiteClient.Infrastructure;
 using Velraren.OnsiteClient.WinformApp;
 using Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints;
 using Xunit;
+using static OnsiteClient.Tests.Ui;
 
 namespace OnsiteClient.Tests
 {
@@ -269,16 +270,6 @@ namespace OnsiteClient.Tests
         private static List<CheckinPoint> Stored()
         {
             return LocalData.Load<CheckinPoint>(LocalData.CheckinPoints);
-        }
-
-        private static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).First();
-        }
-
-        private static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
         }
     }
 }

@@ -8,16 +8,12 @@ using Velraren.OnsiteClient.Entity.Aggregates.CheckinPointAggregate;
 using Velraren.OnsiteClient.WinformApp;
 using Velraren.OnsiteClient.WinformApp.UserControls.Delivery;
 using Xunit;
+using static OnsiteClient.Tests.Ui;
 
 namespace OnsiteClient.Tests
 {
     public class CheckinUserInfoTests
     {
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-        }
-
         /// <summary>
         /// In the shown dialog: types the name, picks the area code (a Code such as "HK") and the
         /// number, clicks the confirm button. Returns the warning shown (null if none) and leaves

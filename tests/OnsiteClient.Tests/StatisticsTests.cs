@@ -16,6 +16,7 @@ using Velraren.OnsiteClient.WinformApp;
 using Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints;
 using Velraren.OnsiteClient.WinformApp.UserControls.Statistics;
 using Xunit;
+using static OnsiteClient.Tests.Ui;
 
 namespace OnsiteClient.Tests
 {
@@ -56,7 +57,7 @@ namespace OnsiteClient.Tests
                 var records = LocalData.Load<CheckinRecord>(LocalData.CheckinRecords);
                 records.Add(R("cp-meeting", "a6", T));
                 LocalData.Save(LocalData.CheckinRecords, records);
-                Reload(screen, () => ((Button)Field(main, "btnRefresh")).PerformClick());
+                Reload(screen, () => Field<Button>(main, "btnRefresh").PerformClick());
                 Assert.Equal("4 2", Labels(screen, "lblCheckinCount", "lblUnCheckinCount"));
                 Search(screen, "ucSearchInput", "");
                 Assert.Equal("主会场签到,1", Rows(checkin)[1]);
@@ -77,7 +78,7 @@ namespace OnsiteClient.Tests
                 var tabs = Find<TabControl>(screen, "tabContainer");
                 tabs.SelectedIndex = 3;
                 Find<UcSearchInput>(screen, "ucSearchInputSession").Controls.OfType<TextBox>().Single().Focus();
-                Reload(screen, () => Call(screen, "queryToday_Click"));
+                Reload(screen, () => Call(screen, "queryToday_Click", null, EventArgs.Empty));
                 Assert.Equal("6 2 2 -- 2", Labels(screen, "lblAllAttendeeCount", "lblCheckinCount", "lblPrintedCount", "lblCertificateReceviedCount", "lblAccessOfAttendedCount"));
                 Assert.Equal(new[] { "主入口注册签到,1", "主会场签到,0", "分论坛签到,2", "午餐签到,0" }, Rows(Find<DataGridView>(screen, "dgvCheckinPointStatics")));
                 Assert.Equal(new[] { "专业观众,2,1,1,1", "VIP,1,1,0,0", "媒体,0,0,0,0", "展商,3,0,1,1" }, Rows(Find<DataGridView>(screen, "dgvAttendeeTypeStatics")));
@@ -85,7 +86,7 @@ namespace OnsiteClient.Tests
                 Assert.Equal(2, tabs.SelectedIndex);
                 Assert.Equal(1, screen.DataContext.Statistics.AttendeeCountOfReceivedCertificate);
 
-                Reload(screen, () => Call(screen, "queryAll_Click"));
+                Reload(screen, () => Call(screen, "queryAll_Click", null, EventArgs.Empty));
                 Assert.Equal("3 5 3", Labels(screen, "lblCheckinCount", "lblPrintedCount", "lblCertificateReceviedCount"));
                 Assert.Equal(4, tabs.TabPages.Count);
 
@@ -108,7 +109,7 @@ namespace OnsiteClient.Tests
             using (var main = Open("签到统计"))
             {
                 var screen = (UcCheckinRecordStatisticsView)main.CurrentScreen;
-                var presenter = (AttendeeStatisticsPersenter)Field(screen, "_persenter");
+                var presenter = Field<AttendeeStatisticsPersenter>(screen, "_persenter");
                 var file = Path.Combine(data.Folder, "out.xlsx");
                 Search(screen, "ucSearchInputAccess", "门禁");
                 Assert.True(presenter.ExportAttendedStats(file));
@@ -153,10 +154,10 @@ namespace OnsiteClient.Tests
                 Assert.Equal("导出成功", Export(screen, "lblExportAtteTypeStats_Click", file));
                 Assert.Equal(new[] { "参展商类别,展商数,已签到展商,已打印,已领证,已入场人数", "工业软件,1,0,0,0,0" }, Read(file));
 
-                Reload(screen, () => Call(screen, "queryToday_Click"));
+                Reload(screen, () => Call(screen, "queryToday_Click", null, EventArgs.Empty));
                 Assert.Equal("1 1 -- 1", Labels(screen, "lblTotalExhibitorCountOfCheckin", "lblTotalCertificateCountOfPrint", "lblTotalCertificateCountOfRecived", "lblTotalExhibitorMemberCountOfAttended"));
                 Assert.Equal(new[] { "展商服务台,0" }, Rows(points));
-                Reload(screen, () => Call(screen, "queryAll_Click"));
+                Reload(screen, () => Call(screen, "queryAll_Click", null, EventArgs.Empty));
                 Reload(screen, () => { Find<DateTimePicker>(screen, "timeFrom").Value = P.Date; Find<DateTimePicker>(screen, "timeTo").Value = P.Date; });
                 Assert.Equal("1 1 1", Labels(screen, "lblTotalExhibitorCountOfCheckin", "lblTotalCertificateCountOfPrint", "lblTotalExhibitorMemberCountOfAttended"));
                 Assert.Equal(1, screen.DataContext.Statistics.ExhibitorMemberCountOfReceivedCertificate);
@@ -168,7 +169,7 @@ namespace OnsiteClient.Tests
                 var records = LocalData.Load<CheckinRecord>(LocalData.CheckinRecords);
                 records.Add(R("cp-org-a", "a6", P, ex: "ex3"));
                 LocalData.Save(LocalData.CheckinRecords, records);
-                Reload(screen, () => ((Button)Field(main, "btnRefresh")).PerformClick());
+                Reload(screen, () => Field<Button>(main, "btnRefresh").PerformClick());
                 Assert.Equal("2", Labels(screen, "lblTotalExhibitorCountOfCheckin"));
             }
         }
@@ -227,16 +228,6 @@ namespace OnsiteClient.Tests
 
         private static object Context(UcBase screen) => screen.GetType().GetProperty("DataContext").GetValue(screen);
 
-        private static void Pump(Func<bool> until, int milliseconds = 10000)
-        {
-            var end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (!until() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-        }
-
         /// <summary>Types the keywords and presses Enter in the screen's search box.</summary>
         private static void Search(Control screen, string box, string keywords)
         {
@@ -250,7 +241,7 @@ namespace OnsiteClient.Tests
         private static string Export(Control screen, string handler, string path)
         {
             string message = null;
-            Modal.Answer<Form>(() => Modal.Answer<MessageBoxEx>(() => Call(screen, handler), box =>
+            Modal.Answer<Form>(() => Modal.Answer<MessageBoxEx>(() => Call(screen, handler, null, EventArgs.Empty), box =>
             {
                 message = box.Message;
                 box.Close();
@@ -273,17 +264,9 @@ namespace OnsiteClient.Tests
             }
         }
 
-        private static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
-
         private static string Labels(Control root, params string[] names) => string.Join(" ", names.Select(n => Find<Control>(root, n).Text));
 
         private static string[] Rows(DataGridView grid) =>
             grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(",", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToArray();
-
-        private static object Field(object target, string name) =>
-            target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
-
-        private static void Call(object target, string method) =>
-            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { null, EventArgs.Empty });
     }
 }
