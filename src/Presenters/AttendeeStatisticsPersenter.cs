@@ -39,7 +39,7 @@ namespace Velraren.OnsiteClient.Presenters
             var accessRecords = data.RecordsAt(accessPoints);
             var signedIn = new HashSet<string>(checkinRecords.Select(r => r.AttendeeId));
             var attended = new HashSet<string>(accessRecords.Where(r => !r.IsOut).Select(r => r.AttendeeId));
-            var types = LocalData.Load<Bvent>(LocalData.Bvents).FirstOrDefault(b => b.Id == ClientRuntimes.Settings.SelectedBventId)?.AttendeeTypes ?? new List<AttendeeType>();
+            var types = EditCheckinPointPersenter.SelectedBvent()?.AttendeeTypes ?? new List<AttendeeType>();
             Func<List<Attendee>, AttendeeTypeStatisticsItem> countAmong = attendees => new AttendeeTypeStatisticsItem
             {
                 AttendeeCount = attendees.Count,
