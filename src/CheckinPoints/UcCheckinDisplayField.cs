@@ -63,7 +63,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
         {
             get
             {
-                return ckbAllowEdit.Visible;
+                return !ckbAllowEdit.Visible;
             }
             set
             {
