@@ -543,6 +543,9 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
         private void RenderLeftDisplayInfo(List<BventField> bventFields)
         {
             // The panel is cleared first, so an empty or null list leaves it blank.
+            // The old field controls are disposed, not only removed, so rebuilding does not
+            // leave their handles behind.
+            leftDisplay.Controls.Cast<Control>().ToList().ForEach(x => x.Dispose());
             leftDisplay.Controls.Clear();
             if (bventFields != null && bventFields.Any())
             {
@@ -567,6 +570,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
         /// <param name="bventFields"></param>
         private void RenderRightDisplayInfo(List<BventField> bventFields)
         {
+            rightDisplay.Controls.Cast<Control>().ToList().ForEach(x => x.Dispose());
             rightDisplay.Controls.Clear();
             if (bventFields != null && bventFields.Any())
             {
