@@ -130,6 +130,13 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
         {
             // Rebinding discards all existing cells, which clears the current visual selection;
             // SelectedTemplate keeps its last value.
+            // The old cells and their covers are disposed, not only removed, so rebinding does not
+            // leave their handles and bitmaps behind.
+            foreach (var cell in flowLayoutPanelContainer.Controls.OfType<UcBadgeTemplateCell>().ToList())
+            {
+                cell.Thumb?.Dispose();
+                cell.Dispose();
+            }
             flowLayoutPanelContainer.Controls.Clear();
             // Newest first by LatestUpdatedDate; the underlying list order is left unchanged.
             foreach (var item in Entites.OrderByDescending(t => t.LatestUpdatedDate))

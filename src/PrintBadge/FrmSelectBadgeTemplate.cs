@@ -148,6 +148,13 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
 
 		private void BindData()
 		{
+			// The old cells and their covers are disposed, not only removed, so rebinding does not
+			// leave their handles and bitmaps behind.
+			foreach (var cell in this.flowLayoutPanelContainer.Controls.OfType<UcBadgeTemplateCell>().ToList())
+			{
+				cell.Thumb?.Dispose();
+				cell.Dispose();
+			}
 			this.flowLayoutPanelContainer.Controls.Clear();
 			// Templates are shown newest first by LatestUpdatedDate.
 			foreach (var item in this.Entites.OrderByDescending(t => t.LatestUpdatedDate))
