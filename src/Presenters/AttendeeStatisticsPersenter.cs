@@ -145,7 +145,7 @@ namespace Velraren.OnsiteClient.Presenters
         };
 
         /// <summary>The by-attendee-type tab's rows as the screen filters them; 已领证 only for all dates.</summary>
-        public bool ExportExportAtteTypeStats(string fileName)
+        public bool ExportAtteTypeStats(string fileName)
         {
             var keywords = _view.SearchAttendeeTypeKeywords;
             var all = _view.IsQueryAll;

@@ -137,7 +137,7 @@ namespace Velraren.OnsiteClient.Presenters
         }
 
         /// <summary>The by-category tab's rows as the screen filters them; 已领证 only for all dates.</summary>
-        public bool ExportExportAtteTypeStats(string fileName)
+        public bool ExportAtteTypeStats(string fileName)
         {
             var keywords = _view.SearchTypeNameKeywords;
             var all = _view.IsQueryAll;

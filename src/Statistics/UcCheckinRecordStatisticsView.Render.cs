@@ -90,15 +90,15 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
                 {
                     // Only the received label gets "--". The not-received pair is already hidden
                     // by the IsQueryAll visibility at the top.
-                    this.lblCertificateReceviedCount.Text = $"--";
+                    this.lblCertificateReceviedCount.Text = "--";
                 }
 
                 // This comes after the IsQueryAll branch on purpose, so both certificate labels
                 // read 0 for a light event whatever was written above.
                 if (Settings.IsLightBvent)
                 {
-                    this.lblCertificateReceviedCount.Text = $"0";
-                    this.lblCertificateNotReceviedCount.Text = $"0";
+                    this.lblCertificateReceviedCount.Text = "0";
+                    this.lblCertificateNotReceviedCount.Text = "0";
                 }
 
                 // If CategStats is any other type, all four grids keep whatever they showed

@@ -209,8 +209,8 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
             // This counts characters, not pixels, and is used as the tab width. For example, a
             // longest title of 5 characters gives 165. The session tab title is not included in
             // the measure.
-            var height = new[] { tabAtteTypes.Text, tabCheckin.Text, tabAccess.Text }.Max(text => text.Length);
-            this.tabContainer.ItemSize = new Size(height + 160, 35);
+            var tabTitleLength = new[] { tabAtteTypes.Text, tabCheckin.Text, tabAccess.Text }.Max(text => text.Length);
+            this.tabContainer.ItemSize = new Size(tabTitleLength + 160, 35);
 
             this.ucSearchInput.TipText = ResourceVisitor.GetString("ReportView_Visitor_Tips_SearchCheckin", "请输入签到点名称");
             this.ucSearchInputAccess.TipText = ResourceVisitor.GetString("ReportView_Visitor_Tips_SearchAccess", "请输入门禁点名称");
@@ -224,7 +224,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
 
             // The first load runs after all texts are set, so the overlay message and the tab
             // sizes are already localized when data arrives.
-            using (var loading = new LoadingLayer(ResourceVisitor.GetString("System_Tips_Loading", "数据加载中..."), ParentForm))
+            using (new LoadingLayer(ResourceVisitor.GetString("System_Tips_Loading", "数据加载中..."), ParentForm))
             {
                 await _persenter.RefreshAttendeeStatistics();
             }
@@ -277,14 +277,14 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
         }
 
 
-        private async void cbCheckinPointType_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbCheckinPointType_SelectedIndexChanged(object sender, EventArgs e)
         {
             RenderView();
         }
 
-        private async void ucSearchInput_Search(object sender, SearchEventArgs e)
+        private void ucSearchInput_Search(object sender, SearchEventArgs e)
         {
-            RenderView(); ;
+            RenderView();
         }
 
         private void ucSearchInputAccess_Search(object sender, SearchEventArgs e)
@@ -403,7 +403,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
                 var res = false;
                 using (new LoadingLayer(ResourceVisitor.GetString("System_Tips_Exporting", "正在导出..."), ParentForm))
                 {
-                    res = _persenter.ExportExportAtteTypeStats(this.saveFileDialog.FileName);
+                    res = _persenter.ExportAtteTypeStats(this.saveFileDialog.FileName);
                 }
                 MessageBoxEx.ShowMessage(ParentForm,
                     res ? ResourceVisitor.GetString("System_Tips_ExportSuccessful", "导出成功") : "下载失败");
@@ -449,7 +449,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
 
         private async void btnRefresh_Click(object sender, EventArgs e)
         {
-            using (var loading = new LoadingLayer(ResourceVisitor.GetString("System_Tips_Loading", "数据加载中..."), ParentForm))
+            using (new LoadingLayer(ResourceVisitor.GetString("System_Tips_Loading", "数据加载中..."), ParentForm))
             {
                 await _persenter.RefreshAttendeeStatistics();
             }

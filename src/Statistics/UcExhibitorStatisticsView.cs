@@ -151,7 +151,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
             this.tabcheckin.Text = Resource.ResourceVisitor.GetString("ReportView_Visitor_Tab_Checkin", "按签到点");
             this.tabAccess.Text = Resource.ResourceVisitor.GetString("ReportView_Visitor_Tab_Access", "按门禁点");
             this.taExhibitorCategory.Text = Resource.ResourceVisitor.GetString("ReportView_Exbihitor_Tab_ExhibitorCategory", "按参展商类别");
-            var tabLengh = new string[] {
+            var tabTitleLength = new string[] {
                 this.tabcheckin.Text,
                 this.tabAccess.Text,
                 this.taExhibitorCategory.Text
@@ -159,7 +159,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
             // Tab width comes from the character count of the longest caption plus a fixed 160 px,
             // not from measured text width. With the default captions the lengths are 4, 4 and 6,
             // so each tab becomes 166 by 35 pixels.
-            tabContainer.ItemSize = new Size(tabLengh + 160, 35);
+            tabContainer.ItemSize = new Size(tabTitleLength + 160, 35);
             ucSearchInput.TipText = Resource.ResourceVisitor.GetString("ReportView_Visitor_Tips_SearchCheckin", "请输入签到点名称");
             ucSearchInputAccess.TipText = Resource.ResourceVisitor.GetString("ReportView_Visitor_Tips_SearchAccess", "请输入门禁点名称");
             ucSearchInputExhibitorCategory.TipText = Resource.ResourceVisitor.GetString("ReportView_Exhibitor_Tips_SearchExhibitorCategory", "请输入参展商类别名称");
@@ -237,11 +237,10 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
         {
             get
             {
-                var timeFrom = this.timeFrom.Value;
                 // MinDate is the sentinel for an open lower bound and maps to null. Any other
                 // value is cut to midnight, so a pick at 14:30 becomes 00:00:00 of the same day
                 // and the whole day is included.
-                return this.timeFrom.Value == this.timeFrom.MinDate ? (DateTime?)null : new DateTime(this.timeFrom.Value.Year, this.timeFrom.Value.Month, this.timeFrom.Value.Day);
+                return this.timeFrom.Value == this.timeFrom.MinDate ? null : new DateTime(this.timeFrom.Value.Year, this.timeFrom.Value.Month, this.timeFrom.Value.Day);
             }
         }
 
@@ -249,10 +248,9 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
         {
             get
             {
-                var timeTo = this.timeTo.Value;
                 // MinDate maps to null, an open upper bound. Any other value is moved to 23:59:59
                 // of the chosen day so records from that day fall inside the range.
-                return this.timeTo.Value == this.timeTo.MinDate ? (DateTime?)null : new DateTime(this.timeTo.Value.Year, this.timeTo.Value.Month, this.timeTo.Value.Day, 23, 59, 59);
+                return this.timeTo.Value == this.timeTo.MinDate ? null : new DateTime(this.timeTo.Value.Year, this.timeTo.Value.Month, this.timeTo.Value.Day, 23, 59, 59);
             }
         }
 
@@ -427,16 +425,16 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
         {
             if (this.saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                bool flag = false;
+                var res = false;
                 // The export runs synchronously inside the overlay, and the overlay is disposed
                 // before the message box so the result is shown without it.
                 using (new LoadingLayer("正在导出...", this.ParentForm))
                 {
-                    flag = _persenter.ExportCheckinStats(saveFileDialog.FileName);
+                    res = _persenter.ExportCheckinStats(saveFileDialog.FileName);
                 }
                 // The presenter reports only success or failure as a bool, so no error detail
                 // reaches the user.
-                MessageBoxEx.ShowMessage(this.ParentForm, flag ? Resource.ResourceVisitor.GetString("System_Tips_ExportSuccessful", "导出成功") : "导出失败");
+                MessageBoxEx.ShowMessage(this.ParentForm, res ? Resource.ResourceVisitor.GetString("System_Tips_ExportSuccessful", "导出成功") : "导出失败");
             }
         }
 
@@ -444,12 +442,12 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
         {
             if (this.saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                bool flag = false;
+                var res = false;
                 using (new LoadingLayer(Resource.ResourceVisitor.GetString("System_Tips_Exporting", "正在导出..."), this.ParentForm))
                 {
-                    flag = _persenter.ExportAttendedStats(saveFileDialog.FileName);
+                    res = _persenter.ExportAttendedStats(saveFileDialog.FileName);
                 }
-                MessageBoxEx.ShowMessage(this.ParentForm, flag ? Resource.ResourceVisitor.GetString("System_Tips_ExportSuccessful", "导出成功") : "导出失败");
+                MessageBoxEx.ShowMessage(this.ParentForm, res ? Resource.ResourceVisitor.GetString("System_Tips_ExportSuccessful", "导出成功") : "导出失败");
             }
         }
 
@@ -457,12 +455,12 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Statistics
         {
             if (this.saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                bool flag = false;
+                var res = false;
                 using (new LoadingLayer(Resource.ResourceVisitor.GetString("System_Tips_Exporting", "正在导出..."), this.ParentForm))
                 {
-                    flag = _persenter.ExportExportAtteTypeStats(saveFileDialog.FileName);
+                    res = _persenter.ExportAtteTypeStats(saveFileDialog.FileName);
                 }
-                MessageBoxEx.ShowMessage(this.ParentForm, flag ? Resource.ResourceVisitor.GetString("System_Tips_ExportSuccessful", "导出成功") : "导出失败");
+                MessageBoxEx.ShowMessage(this.ParentForm, res ? Resource.ResourceVisitor.GetString("System_Tips_ExportSuccessful", "导出成功") : "导出失败");
             }
         }
 

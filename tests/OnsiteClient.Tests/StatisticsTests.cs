@@ -115,7 +115,7 @@ namespace OnsiteClient.Tests
                 Assert.True(presenter.ExportAttendedStats(file));
                 Assert.Equal(new[] { "门禁点名称,已入场人数,已入场人次,已出场人数,已出场人次", "东门门禁,3,4,3,3", "西门门禁,2,2,--,--" }, Read(file));
                 Search(screen, "ucSearchInputAttendeeType", "专业");
-                Assert.True(presenter.ExportExportAtteTypeStats(file));
+                Assert.True(presenter.ExportAtteTypeStats(file));
                 Assert.Equal(new[] { "人群类别,注册数,已签到人数,已打印,已领证,已入场", "专业观众,2,2,2,2,2" }, Read(file));
                 Search(screen, "ucSearchInputSession", "s1");
                 Assert.True(presenter.ExportCheckinTagStats(file));
