@@ -54,7 +54,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
             this.treeViewBventFields = new System.Windows.Forms.TreeView();
             this.borderPanelBventFields = new Velraren.OnsiteClient.BaseControls.AutoDrawBorderPanel();
             this.borderPanelLeftDisplay = new Velraren.OnsiteClient.BaseControls.AutoDrawBorderPanel();
-            this.lblSpilt = new System.Windows.Forms.Label();
+            this.lblSplit = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.panelTips.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbPersonCode)).BeginInit();
@@ -313,7 +313,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
             this.borderPanelLeftDisplay.BorderType = ((Velraren.OnsiteClient.AppInfrastructure.Enums.BorderType)((((Velraren.OnsiteClient.AppInfrastructure.Enums.BorderType.Left | Velraren.OnsiteClient.AppInfrastructure.Enums.BorderType.Top) 
             | Velraren.OnsiteClient.AppInfrastructure.Enums.BorderType.Right) 
             | Velraren.OnsiteClient.AppInfrastructure.Enums.BorderType.Bottom)));
-            this.borderPanelLeftDisplay.Controls.Add(this.lblSpilt);
+            this.borderPanelLeftDisplay.Controls.Add(this.lblSplit);
             this.borderPanelLeftDisplay.Controls.Add(this.rightDisplay);
             this.borderPanelLeftDisplay.Controls.Add(this.leftDisplay);
             this.borderPanelLeftDisplay.Location = new System.Drawing.Point(224, 132);
@@ -324,14 +324,14 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
             this.borderPanelLeftDisplay.ViewImage = null;
             this.borderPanelLeftDisplay.ViewImageRectangle = new System.Drawing.Rectangle(0, 0, 0, 0);
             // 
-            // lblSpilt
+            // lblSplit
             // 
-            this.lblSpilt.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(227)))), ((int)(((byte)(227)))), ((int)(((byte)(227)))), ((int)(((byte)(227)))));
-            this.lblSpilt.Location = new System.Drawing.Point(283, 8);
-            this.lblSpilt.Margin = new System.Windows.Forms.Padding(0);
-            this.lblSpilt.Name = "lblSpilt";
-            this.lblSpilt.Size = new System.Drawing.Size(1, 350);
-            this.lblSpilt.TabIndex = 127;
+            this.lblSplit.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(227)))), ((int)(((byte)(227)))), ((int)(((byte)(227)))), ((int)(((byte)(227)))));
+            this.lblSplit.Location = new System.Drawing.Point(283, 8);
+            this.lblSplit.Margin = new System.Windows.Forms.Padding(0);
+            this.lblSplit.Name = "lblSplit";
+            this.lblSplit.Size = new System.Drawing.Size(1, 350);
+            this.lblSplit.TabIndex = 127;
             // 
             // label2
             // 
@@ -391,6 +391,6 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
         private BaseControls.AutoDrawBorderPanel borderPanelBventFields;
         private BaseControls.AutoDrawBorderPanel borderPanelLeftDisplay;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label lblSpilt;
+        private System.Windows.Forms.Label lblSplit;
     }
 }

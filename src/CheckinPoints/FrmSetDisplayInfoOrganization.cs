@@ -109,7 +109,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
             _presenter.InitView();
         }
 
-        public void RendView()
+        public void RenderView()
         {
             setDisplayTitle.Text = ResourceVisitor.GetString("SetDisplayInfo_Title", "设置展商签到后，签到员可查看的内容");
 
@@ -144,14 +144,14 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
         {
             if (bventFields != null && bventFields.Any())
             {
-                foreach (var filed in bventFields)
+                foreach (var bventField in bventFields)
                 {
                     // Each box gets the same remove and mouse handlers whether it starts in the
                     // left or right column, so it can move between columns later.
-                    UcCheckinDisplayField displayField = new UcCheckinDisplayField(filed, true);
+                    UcCheckinDisplayField displayField = new UcCheckinDisplayField(bventField, true);
                     // Name must equal FieldName, because removal and cross-column moves find boxes
                     // by this name.
-                    displayField.Name = filed.FieldName;
+                    displayField.Name = bventField.FieldName;
                     displayField.Margin = new Padding(3, 3, 3, 3);
                     displayField.OnRemove += UcDisplayField_OnRemove;
                     displayField.MouseDown += UcCheckinDisplayField_MouseDown;
@@ -169,10 +169,10 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
         {
             if (bventFields != null && bventFields.Any())
             {
-                foreach (var filed in bventFields)
+                foreach (var bventField in bventFields)
                 {
-                    UcCheckinDisplayField displayField = new UcCheckinDisplayField(filed, true);
-                    displayField.Name = filed.FieldName;
+                    UcCheckinDisplayField displayField = new UcCheckinDisplayField(bventField, true);
+                    displayField.Name = bventField.FieldName;
                     displayField.Margin = new Padding(3, 3, 3, 3);
                     displayField.OnRemove += UcDisplayField_OnRemove;
                     displayField.MouseDown += UcCheckinDisplayField_MouseDown;
@@ -407,11 +407,11 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
 
         #endregion
 
-        private bool IsAddedToDisplayArea(string fiedName)
+        private bool IsAddedToDisplayArea(string fieldName)
         {
             // FieldName is compared with ordinal string equality, so the comparison is
             // case-sensitive.
-            return GetAllDisplayFields().Exists(x => x.FieldName == fiedName);
+            return GetAllDisplayFields().Exists(x => x.FieldName == fieldName);
         }
 
         private List<BventField> GetAllDisplayFields()
@@ -481,7 +481,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
 
             foreach (Control control in panel.Controls)
             {
-                if (true == control.Visible)
+                if (control.Visible)
                 {
                     double distance = CalculateDistance(point, control.Bounds);
 

@@ -1,3 +1,4 @@
+using Velraren.OnsiteClient.AppInfrastructure;
 using Velraren.OnsiteClient.AppInfrastructure.Utilities;
 using Velraren.OnsiteClient.Entity.Aggregates.BventAggregate;
 using Velraren.OnsiteClient.WinformApp.Properties;
@@ -27,7 +28,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
             {
                 picRemove.Visible = false;
                 // Replaces the SizeAll cursor set at design time.
-                Cursor = System.Windows.Forms.Cursors.Default;
+                Cursor = Cursors.Default;
             }
         }
 
@@ -68,7 +69,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
             set
             {
                 // Only hides. Passing false leaves the current visibility unchanged.
-                if (true == value)
+                if (value)
                 {
                     ckbAllowEdit.Visible = false;
                     lblAllowEdit.Visible = false;
@@ -79,7 +80,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            UIHelper.DrawBorder(this, Color.FromArgb(227, 227, 227));
+            UIHelper.DrawBorder(this, Builtin.DefaultPanelBorderColor);
         }
 
         /// <summary>

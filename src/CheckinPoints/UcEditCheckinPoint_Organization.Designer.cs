@@ -69,7 +69,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
             this.lblCheckinName = new Velraren.OnsiteClient.BaseControls.UserActionLabel();
             this.panelDisplay = new System.Windows.Forms.Panel();
             this.borderPanelLeftDisplay = new Velraren.OnsiteClient.BaseControls.AutoDrawBorderPanel();
-            this.lblSpilt = new System.Windows.Forms.Label();
+            this.lblSplit = new System.Windows.Forms.Label();
             this.rightDisplay = new System.Windows.Forms.FlowLayoutPanel();
             this.leftDisplay = new System.Windows.Forms.FlowLayoutPanel();
             this.btnEditDisplayInfo = new System.Windows.Forms.Button();
@@ -750,7 +750,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
             this.borderPanelLeftDisplay.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.borderPanelLeftDisplay.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(227)))), ((int)(((byte)(227)))), ((int)(((byte)(227)))));
             this.borderPanelLeftDisplay.BorderType = Velraren.OnsiteClient.AppInfrastructure.Enums.BorderType.All;
-            this.borderPanelLeftDisplay.Controls.Add(this.lblSpilt);
+            this.borderPanelLeftDisplay.Controls.Add(this.lblSplit);
             this.borderPanelLeftDisplay.Controls.Add(this.rightDisplay);
             this.borderPanelLeftDisplay.Controls.Add(this.leftDisplay);
             this.borderPanelLeftDisplay.Location = new System.Drawing.Point(34, 67);
@@ -761,14 +761,14 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
             this.borderPanelLeftDisplay.ViewImage = null;
             this.borderPanelLeftDisplay.ViewImageRectangle = new System.Drawing.Rectangle(0, 0, 0, 0);
             // 
-            // lblSpilt
+            // lblSplit
             // 
-            this.lblSpilt.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(227)))), ((int)(((byte)(227)))), ((int)(((byte)(227)))), ((int)(((byte)(227)))));
-            this.lblSpilt.Location = new System.Drawing.Point(283, 3);
-            this.lblSpilt.Margin = new System.Windows.Forms.Padding(0);
-            this.lblSpilt.Name = "lblSpilt";
-            this.lblSpilt.Size = new System.Drawing.Size(1, 206);
-            this.lblSpilt.TabIndex = 127;
+            this.lblSplit.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(227)))), ((int)(((byte)(227)))), ((int)(((byte)(227)))), ((int)(((byte)(227)))));
+            this.lblSplit.Location = new System.Drawing.Point(283, 3);
+            this.lblSplit.Margin = new System.Windows.Forms.Padding(0);
+            this.lblSplit.Name = "lblSplit";
+            this.lblSplit.Size = new System.Drawing.Size(1, 206);
+            this.lblSplit.TabIndex = 127;
             // 
             // rightDisplay
             // 
@@ -1445,7 +1445,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.Panel panel7;
         private Velraren.OnsiteClient.BaseControls.AutoDrawBorderPanel borderPanelLeftDisplay;
-        private System.Windows.Forms.Label lblSpilt;
+        private System.Windows.Forms.Label lblSplit;
         private System.Windows.Forms.FlowLayoutPanel rightDisplay;
         private System.Windows.Forms.FlowLayoutPanel leftDisplay;
         private System.Windows.Forms.Button btnEditDisplayInfo;

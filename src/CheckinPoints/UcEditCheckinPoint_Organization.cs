@@ -311,7 +311,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
 
         #region Event
 
-        protected override async void OnLoad(EventArgs e)
+        protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
         }
@@ -358,7 +358,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
 
             // The divider is shown only when the right column has fields. The same rule is applied
             // again after the display dialog closes.
-            lblSpilt.Visible = !string.IsNullOrWhiteSpace(DataContext.RightCheckinDisplay);
+            lblSplit.Visible = !string.IsNullOrWhiteSpace(DataContext.RightCheckinDisplay);
 
             //滚轮控制页面滚动
             kryptonNavigator1.MouseWheel += (object sender, MouseEventArgs e) =>
@@ -528,7 +528,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
                 RenderLeftDisplayInfo(leftFields);
                 RenderRightDisplayInfo(rightFields);
 
-                lblSpilt.Visible = rightFields != null && rightFields.Any();
+                lblSplit.Visible = rightFields != null && rightFields.Any();
 
                 // The presenter is told after the panels are rebuilt, so it reads the new field
                 // lists.
@@ -593,11 +593,11 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
 
             foreach (var ctrl in leftDisplay.Controls)
             {
-                if (ctrl is UcCheckinDisplayField)
+                if (ctrl is UcCheckinDisplayField displayField)
                 {
                     // Only field controls are collected, and their order follows the panel's
                     // control order.
-                    bventFields.Add((ctrl as UcCheckinDisplayField).BventField);
+                    bventFields.Add(displayField.BventField);
                 }
             }
 
@@ -610,9 +610,9 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
 
             foreach (var ctrl in rightDisplay.Controls)
             {
-                if (ctrl is UcCheckinDisplayField)
+                if (ctrl is UcCheckinDisplayField displayField)
                 {
-                    bventFields.Add((ctrl as UcCheckinDisplayField).BventField);
+                    bventFields.Add(displayField.BventField);
                 }
             }
 

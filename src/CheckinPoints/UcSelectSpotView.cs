@@ -112,7 +112,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
         private void tbSearchInput_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter runs the search. Typing alone only toggles the reset label.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 Search();
             }

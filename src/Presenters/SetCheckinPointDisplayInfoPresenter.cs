@@ -14,7 +14,7 @@ namespace Velraren.OnsiteClient.Presenters
 
         public void InitView()
         {
-            _view.RendView();
+            _view.RenderView();
             _view.DisplayFields = EditCheckinPointPersenter.SelectedBvent()?.ExhibitorFields;
             _view.LeftDisplayFields = EditCheckinPointPersenter.ReadFields(_view.DataContext.LeftCheckinDisplay);
             _view.RightDisplayFields = EditCheckinPointPersenter.ReadFields(_view.DataContext.RightCheckinDisplay);

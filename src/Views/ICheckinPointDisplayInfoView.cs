@@ -16,6 +16,6 @@ namespace Velraren.OnsiteClient.Views
 
         List<BventField> RightDisplayFields { get; set; }
 
-        void RendView();
+        void RenderView();
     }
 }
