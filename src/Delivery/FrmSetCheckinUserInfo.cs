@@ -27,10 +27,10 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Delivery
             _checkinPoint = checkinPoint;
             // The red asterisks follow the check-in point's required flags. A null check-in point
             // makes both fields optional.
-            label3.Visible = NeedCheckinName;
-            label4.Visible = NeedCheckinPhone;
+            lblCheckinNameRequired.Visible = NeedCheckinName;
+            lblCheckinPhoneRequired.Visible = NeedCheckinPhone;
 
-            if (canCheckIn == false)
+            if (!canCheckIn)
             {
                 // Setting Enabled alone does not grey out the custom back colour, so Silver is set
                 // by hand.
@@ -95,7 +95,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Delivery
             {
                 string value = this.txtCheckinPhone.Text.Trim();
                 if (!string.IsNullOrWhiteSpace(value))
-                    return MobileArearCodeValue + value;
+                    return MobileAreaCodeValue + value;
                 else
                     return "";
             }
@@ -106,7 +106,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Delivery
         /// Maps the selected Code back to its AreaCode. It returns "" when nothing is selected, the
         /// list is absent or the code is not found, and the number is then used without a prefix.
         /// </summary>
-        private string MobileArearCodeValue
+        private string MobileAreaCodeValue
         {
             get
             {
@@ -163,7 +163,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Delivery
         {
             this.autoPanelName.BorderColor = Builtin.DefaultPanelBorderColor;
             this.autoPanelMobile.BorderColor = Builtin.DefaultPanelBorderColor;
-            this.autoPanel1.BorderColor = Builtin.DefaultPanelBorderColor;
+            this.autoPanelAreaCode.BorderColor = Builtin.DefaultPanelBorderColor;
         }
 
         private IContainer components = null;
@@ -188,15 +188,15 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Delivery
             this.autoPanelName = new AutoDrawBorderPanel();
             this.lblCheckinPhone = new Label();
             this.btnCancel = new MouseEnterStyleExButton();
-            this.label3 = new Label();
-            this.label4 = new Label();
+            this.lblCheckinNameRequired = new Label();
+            this.lblCheckinPhoneRequired = new Label();
             this.autoPanelMobile = new AutoDrawBorderPanel();
             this.txtCheckinPhone = new TipTextBox();
-            this.autoPanel1 = new AutoDrawBorderPanel();
+            this.autoPanelAreaCode = new AutoDrawBorderPanel();
             this.cbxMobile = new ComboBox();
             this.autoPanelName.SuspendLayout();
             this.autoPanelMobile.SuspendLayout();
-            this.autoPanel1.SuspendLayout();
+            this.autoPanelAreaCode.SuspendLayout();
             this.SuspendLayout();
             // 
             // btnClose
@@ -379,27 +379,27 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Delivery
             this.btnCancel.UseVisualStyleBackColor = false;
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             // 
-            // label3
+            // lblCheckinNameRequired
             // 
-            this.label3.AutoSize = true;
-            this.label3.Font = new Font("微软雅黑", 14F, FontStyle.Bold, GraphicsUnit.Pixel);
-            this.label3.ForeColor = Color.Red;
-            this.label3.Location = new Point(27, 40);
-            this.label3.Name = "label3";
-            this.label3.Size = new Size(16, 19);
-            this.label3.TabIndex = 116;
-            this.label3.Text = "*";
+            this.lblCheckinNameRequired.AutoSize = true;
+            this.lblCheckinNameRequired.Font = new Font("微软雅黑", 14F, FontStyle.Bold, GraphicsUnit.Pixel);
+            this.lblCheckinNameRequired.ForeColor = Color.Red;
+            this.lblCheckinNameRequired.Location = new Point(27, 40);
+            this.lblCheckinNameRequired.Name = "lblCheckinNameRequired";
+            this.lblCheckinNameRequired.Size = new Size(16, 19);
+            this.lblCheckinNameRequired.TabIndex = 116;
+            this.lblCheckinNameRequired.Text = "*";
             // 
-            // label4
+            // lblCheckinPhoneRequired
             // 
-            this.label4.AutoSize = true;
-            this.label4.Font = new Font("微软雅黑", 14F, FontStyle.Bold, GraphicsUnit.Pixel);
-            this.label4.ForeColor = Color.Red;
-            this.label4.Location = new Point(27, 119);
-            this.label4.Name = "label4";
-            this.label4.Size = new Size(16, 19);
-            this.label4.TabIndex = 117;
-            this.label4.Text = "*";
+            this.lblCheckinPhoneRequired.AutoSize = true;
+            this.lblCheckinPhoneRequired.Font = new Font("微软雅黑", 14F, FontStyle.Bold, GraphicsUnit.Pixel);
+            this.lblCheckinPhoneRequired.ForeColor = Color.Red;
+            this.lblCheckinPhoneRequired.Location = new Point(27, 119);
+            this.lblCheckinPhoneRequired.Name = "lblCheckinPhoneRequired";
+            this.lblCheckinPhoneRequired.Size = new Size(16, 19);
+            this.lblCheckinPhoneRequired.TabIndex = 117;
+            this.lblCheckinPhoneRequired.Text = "*";
             // 
             // autoPanelMobile
             // 
@@ -435,21 +435,21 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Delivery
             this.txtCheckinPhone.TipFont = new Font("微软雅黑", 14F, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
             this.txtCheckinPhone.TipText = "请输入签到人手机号";
             // 
-            // autoPanel1
+            // autoPanelAreaCode
             // 
-            this.autoPanel1.AutoDrawBorderStyle = ButtonBorderStyle.Solid;
-            this.autoPanel1.BackColor = Color.Transparent;
-            this.autoPanel1.BackgroundImageLayout = ImageLayout.Stretch;
-            this.autoPanel1.BorderColor = Color.FromArgb(227, 227, 227);
-            this.autoPanel1.BorderType = BorderType.Left | BorderType.Top | BorderType.Right | BorderType.Bottom;
-            this.autoPanel1.Controls.Add(this.cbxMobile);
-            this.autoPanel1.Location = new Point(45, 149);
-            this.autoPanel1.Margin = new Padding(0);
-            this.autoPanel1.Name = "autoPanel1";
-            this.autoPanel1.Size = new Size(120, 36);
-            this.autoPanel1.TabIndex = 2;
-            this.autoPanel1.ViewImage = null;
-            this.autoPanel1.ViewImageRectangle = new Rectangle(0, 0, 0, 0);
+            this.autoPanelAreaCode.AutoDrawBorderStyle = ButtonBorderStyle.Solid;
+            this.autoPanelAreaCode.BackColor = Color.Transparent;
+            this.autoPanelAreaCode.BackgroundImageLayout = ImageLayout.Stretch;
+            this.autoPanelAreaCode.BorderColor = Color.FromArgb(227, 227, 227);
+            this.autoPanelAreaCode.BorderType = BorderType.Left | BorderType.Top | BorderType.Right | BorderType.Bottom;
+            this.autoPanelAreaCode.Controls.Add(this.cbxMobile);
+            this.autoPanelAreaCode.Location = new Point(45, 149);
+            this.autoPanelAreaCode.Margin = new Padding(0);
+            this.autoPanelAreaCode.Name = "autoPanelAreaCode";
+            this.autoPanelAreaCode.Size = new Size(120, 36);
+            this.autoPanelAreaCode.TabIndex = 2;
+            this.autoPanelAreaCode.ViewImage = null;
+            this.autoPanelAreaCode.ViewImageRectangle = new Rectangle(0, 0, 0, 0);
             // 
             // cbxMobile
             // 
@@ -475,11 +475,11 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Delivery
             this.BackColor = Color.White;
             this.ClientSize = new Size(496, 276);
             this.ControlBox = false;
-            this.Controls.Add(this.label4);
-            this.Controls.Add(this.label3);
+            this.Controls.Add(this.lblCheckinPhoneRequired);
+            this.Controls.Add(this.lblCheckinNameRequired);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.lblCheckinPhone);
-            this.Controls.Add(this.autoPanel1);
+            this.Controls.Add(this.autoPanelAreaCode);
             this.Controls.Add(this.autoPanelName);
             this.Controls.Add(this.btnEnter);
             this.Controls.Add(this.lblCheckinName);
@@ -500,7 +500,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Delivery
             this.autoPanelName.PerformLayout();
             this.autoPanelMobile.ResumeLayout(false);
             this.autoPanelMobile.PerformLayout();
-            this.autoPanel1.ResumeLayout(false);
+            this.autoPanelAreaCode.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -513,11 +513,11 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.Delivery
         private AutoDrawBorderPanel autoPanelName;
         private Label lblCheckinPhone;
         private MouseEnterStyleExButton btnCancel;
-        private Label label3;
-        private Label label4;
+        private Label lblCheckinNameRequired;
+        private Label lblCheckinPhoneRequired;
         private AutoDrawBorderPanel autoPanelMobile;
         private TipTextBox txtCheckinPhone;
-        private AutoDrawBorderPanel autoPanel1;
+        private AutoDrawBorderPanel autoPanelAreaCode;
         private ComboBox cbxMobile;
     }
 }

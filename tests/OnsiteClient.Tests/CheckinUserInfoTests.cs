@@ -67,7 +67,7 @@ namespace OnsiteClient.Tests
                 string seen = null;
                 Assert.Equal(1, Modal.Answer<FrmSetCheckinUserInfo>(entry.PerformClick, f =>
                 {
-                    seen = $"{Field<Label>(f, "label3").Visible} {Field<Label>(f, "label4").Visible} {Field<ComboBox>(f, "cbxMobile").Text}";
+                    seen = $"{Field<Label>(f, "lblCheckinNameRequired").Visible} {Field<Label>(f, "lblCheckinPhoneRequired").Visible} {Field<ComboBox>(f, "cbxMobile").Text}";
                     Assert.Null(Confirm(f, "张三", "CN", "13800138000"));
                 }));
                 Assert.Equal("True False 中国大陆", seen);
