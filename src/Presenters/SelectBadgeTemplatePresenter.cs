@@ -17,7 +17,7 @@ namespace Velraren.OnsiteClient.Presenters
         /// <summary>Gives the view the event's badge templates.</summary>
         public void InitView(string bventId)
         {
-            _view.Entites = LocalData.Load<BadgeTemplate>(LocalData.BadgeTemplates).Where(t => t.BventId == bventId).ToList();
+            _view.Entities = LocalData.Load<BadgeTemplate>(LocalData.BadgeTemplates).Where(t => t.BventId == bventId).ToList();
         }
     }
 }

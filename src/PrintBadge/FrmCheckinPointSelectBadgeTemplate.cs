@@ -29,7 +29,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
         {
             InitializeComponent();
             _presenter = new SelectBadgeTemplatePresenter(this);
-            BadgeTemplateCoverGenerator.DefaultGenerator.GenerateSuccessed += DefaultGenerator_GenerateSuccessed; ;
+            BadgeTemplateCoverGenerator.DefaultGenerator.GenerateSuccessed += DefaultGenerator_GenerateSuccessed;
             BadgeTemplateCoverGenerator.DefaultGenerator.Generating += DefaultGenerator_Generating;
             BadgeTemplateCoverGenerator.DefaultGenerator.GenerateFailed += DefaultGenerator_GenerateFailed;
         }
@@ -47,9 +47,8 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
             {
                 foreach (Control item in flowLayoutPanelContainer.Controls)
                 {
-                    if (item is UcBadgeTemplateCell && item.Tag == e.Design)
+                    if (item is UcBadgeTemplateCell cell && cell.Tag == e.Design)
                     {
-                        UcBadgeTemplateCell cell = (UcBadgeTemplateCell)item;
                         // On failure the cell falls back to a placeholder image and restores the
                         // plain title that the progress text replaced.
                         cell.Thumb = Properties.Resources.SignIn_NotPhoto;
@@ -66,9 +65,8 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
             {
                 foreach (Control item in flowLayoutPanelContainer.Controls)
                 {
-                    if (item is UcBadgeTemplateCell && item.Tag == e.Design)
+                    if (item is UcBadgeTemplateCell cell && cell.Tag == e.Design)
                     {
-                        UcBadgeTemplateCell cell = (UcBadgeTemplateCell)item;
                         cell.Thumb = Properties.Resources.loading;
                         // While generating, the title is replaced by the localized loading text
                         // followed by the percentage, e.g. 40 gives "...40%"; success or failure
@@ -86,9 +84,8 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
             {
                 foreach (Control item in flowLayoutPanelContainer.Controls)
                 {
-                    if (item is UcBadgeTemplateCell && item.Tag == e.Design)
+                    if (item is UcBadgeTemplateCell cell && cell.Tag == e.Design)
                     {
-                        UcBadgeTemplateCell cell = (UcBadgeTemplateCell)item;
                         cell.Thumb = e.CoverImage;
                         cell.Title = e.Design.Title;
                         break;
@@ -98,7 +95,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
         }
 
         #region IBadgeTemplateListView Members
-        public IList<BadgeTemplate> Entites
+        public IList<BadgeTemplate> Entities
         {
             get { return _templates; }
             set
@@ -139,7 +136,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
             }
             flowLayoutPanelContainer.Controls.Clear();
             // Newest first by LatestUpdatedDate; the underlying list order is left unchanged.
-            foreach (var item in Entites.OrderByDescending(t => t.LatestUpdatedDate))
+            foreach (var item in Entities.OrderByDescending(t => t.LatestUpdatedDate))
             {
                 // Front and side styles are aligned to the template's BventId before the cover is
                 // generated from them.
@@ -159,7 +156,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
                     Title = item.Title,
                     Tag = item,
                     TextAlign = System.Drawing.ContentAlignment.MiddleCenter,
-                    BorderColor = System.Drawing.Color.FromArgb(227, 227, 227),
+                    BorderColor = Builtin.DefaultPanelBorderColor,
                     SelectedBorderColor = System.Drawing.Color.FromArgb(75, 101, 175)
                 };
                 string imgPath = item.GetDesignCoverImageFilePath();
@@ -168,8 +165,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
                 bool loaded = File.Exists(imgPath);
                 if (loaded)
                 {
-                    System.Drawing.Image temp;
-                    if (ImageHelper.SafeLoadImage(imgPath, out temp))
+                    if (ImageHelper.SafeLoadImage(imgPath, out System.Drawing.Image temp))
                     {
                         cell.Thumb = temp;
                     }
@@ -198,7 +194,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
         {
             if (e.Selected)
             {
-                BadgeTemplate temp = ((UcBadgeTemplateCell)sender).Tag as BadgeTemplate; ;
+                BadgeTemplate temp = ((UcBadgeTemplateCell)sender).Tag as BadgeTemplate;
                 SelectedTemplateId = temp?.Id;
                 SelectedTemplate = temp;
                 // The cast assumes the container holds only UcBadgeTemplateCell controls, which

@@ -20,7 +20,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
 			this.flowLayoutPanelContainer = new System.Windows.Forms.FlowLayoutPanel();
 			this.selectTempTitle = new Velraren.OnsiteClient.BaseControls.UserActionLabel();
 			this.btnClose = new Velraren.OnsiteClient.BaseControls.MouseEnterStyleExLabel();
-			this.userActionLabel3 = new Velraren.OnsiteClient.BaseControls.UserActionLabel();
+			this.lblTaskNameRequired = new Velraren.OnsiteClient.BaseControls.UserActionLabel();
 			this.lblTaskName = new Velraren.OnsiteClient.BaseControls.UserActionLabel();
 			this.btnCancel = new Velraren.OnsiteClient.BaseControls.MouseEnterStyleExButton();
 			this.autoPanelTaskName = new Velraren.OnsiteClient.BaseControls.AutoDrawBorderPanel();
@@ -121,22 +121,22 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
 			this.btnClose.ToolTipText = null;
 			this.btnClose.Click += new System.EventHandler(this.BtnCancel_Click);
 			// 
-			// userActionLabel3
+			// lblTaskNameRequired
 			// 
-			this.userActionLabel3.ActionBehavior = null;
-			this.userActionLabel3.ActionDataType = null;
-			this.userActionLabel3.ActionDescription = null;
-			this.userActionLabel3.ActionName = null;
-			this.userActionLabel3.AutoSize = true;
-			this.userActionLabel3.Font = new System.Drawing.Font("微软雅黑", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-			this.userActionLabel3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(226)))), ((int)(((byte)(34)))), ((int)(((byte)(44)))));
-			this.userActionLabel3.IsOnlineOperation = false;
-			this.userActionLabel3.Location = new System.Drawing.Point(18, 36);
-			this.userActionLabel3.Margin = new System.Windows.Forms.Padding(0);
-			this.userActionLabel3.Name = "userActionLabel3";
-			this.userActionLabel3.Size = new System.Drawing.Size(15, 19);
-			this.userActionLabel3.TabIndex = 14;
-			this.userActionLabel3.Text = "*";
+			this.lblTaskNameRequired.ActionBehavior = null;
+			this.lblTaskNameRequired.ActionDataType = null;
+			this.lblTaskNameRequired.ActionDescription = null;
+			this.lblTaskNameRequired.ActionName = null;
+			this.lblTaskNameRequired.AutoSize = true;
+			this.lblTaskNameRequired.Font = new System.Drawing.Font("微软雅黑", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+			this.lblTaskNameRequired.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(226)))), ((int)(((byte)(34)))), ((int)(((byte)(44)))));
+			this.lblTaskNameRequired.IsOnlineOperation = false;
+			this.lblTaskNameRequired.Location = new System.Drawing.Point(18, 36);
+			this.lblTaskNameRequired.Margin = new System.Windows.Forms.Padding(0);
+			this.lblTaskNameRequired.Name = "lblTaskNameRequired";
+			this.lblTaskNameRequired.Size = new System.Drawing.Size(15, 19);
+			this.lblTaskNameRequired.TabIndex = 14;
+			this.lblTaskNameRequired.Text = "*";
 			// 
 			// lblTaskName
 			// 
@@ -300,7 +300,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
 			this.Controls.Add(this.autoSelectTemp);
 			this.Controls.Add(this.autoPanelTaskName);
 			this.Controls.Add(this.btnCancel);
-			this.Controls.Add(this.userActionLabel3);
+			this.Controls.Add(this.lblTaskNameRequired);
 			this.Controls.Add(this.lblTaskName);
 			this.Controls.Add(this.btnClose);
 			this.Controls.Add(this.btnPrint);
@@ -325,7 +325,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
 		private System.Windows.Forms.FlowLayoutPanel flowLayoutPanelContainer;
 		private Velraren.OnsiteClient.BaseControls.MouseEnterStyleExButton btnPrint;
 		private Velraren.OnsiteClient.BaseControls.MouseEnterStyleExLabel btnClose;
-		private Velraren.OnsiteClient.BaseControls.UserActionLabel userActionLabel3;
+		private Velraren.OnsiteClient.BaseControls.UserActionLabel lblTaskNameRequired;
 		private Velraren.OnsiteClient.BaseControls.UserActionLabel lblTaskName;
 		private Velraren.OnsiteClient.BaseControls.MouseEnterStyleExButton btnCancel;
 		private Velraren.OnsiteClient.BaseControls.AutoDrawBorderPanel autoPanelTaskName;

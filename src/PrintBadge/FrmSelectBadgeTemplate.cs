@@ -46,11 +46,10 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
 				foreach (var item in this.flowLayoutPanelContainer.Controls)
 				{
 					// Tag is compared by reference, so only the template instance bound in
-					// BindData matches. After Entites is reassigned, events for the old instances
+					// BindData matches. After Entities is reassigned, events for the old instances
 					// no longer change any cell.
-					if (item is UcBadgeTemplateCell && ((UcBadgeTemplateCell)item).Tag == e.Design)
+					if (item is UcBadgeTemplateCell ucTemp && ucTemp.Tag == e.Design)
 					{
-						UcBadgeTemplateCell ucTemp = item as UcBadgeTemplateCell;
 						ucTemp.Thumb = Resources.SignIn_NotPhoto;
 						ucTemp.Title = e.Design.Title;
 						break;
@@ -65,9 +64,8 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
 			{
 				foreach (var item in this.flowLayoutPanelContainer.Controls)
 				{
-					if (item is UcBadgeTemplateCell && ((UcBadgeTemplateCell)item).Tag == e.Design)
+					if (item is UcBadgeTemplateCell ucTemp && ucTemp.Tag == e.Design)
 					{
-						UcBadgeTemplateCell ucTemp = item as UcBadgeTemplateCell;
 						ucTemp.Thumb = Resources.loading;
 						ucTemp.Title = $"{ResourceVisitor.GetString("System_Tips_Loading_Generating")}{e.Progress}%";
 						break;
@@ -82,9 +80,8 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
 			{
 				foreach (var item in this.flowLayoutPanelContainer.Controls)
 				{
-					if (item is UcBadgeTemplateCell && ((UcBadgeTemplateCell)item).Tag == e.Design)
+					if (item is UcBadgeTemplateCell ucTemp && ucTemp.Tag == e.Design)
 					{
-						UcBadgeTemplateCell ucTemp = item as UcBadgeTemplateCell;
 						ucTemp.Thumb = e.CoverImage;
 						ucTemp.Title = e.Design.Title;
 						break;
@@ -93,7 +90,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
 			});
 		}
 
-		public IList<BadgeTemplate> Entites
+		public IList<BadgeTemplate> Entities
 		{
 			get
 			{
@@ -124,7 +121,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
 				txtTaskName.Text = "PrintTask_" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 				txtTaskName.Visible = true;
 				this.autoPanelTaskName.Visible = true;
-				this.userActionLabel3.Visible = true;
+				this.lblTaskNameRequired.Visible = true;
 				lblTaskName.Visible = true;
 				txtTaskName.SelectedText = "";
 			}
@@ -132,7 +129,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
 			{
 				txtTaskName.Visible = false;
 				this.autoPanelTaskName.Visible = false;
-				this.userActionLabel3.Visible = false;
+				this.lblTaskNameRequired.Visible = false;
 				lblTaskName.Visible = false;
 			}
 			//按参会人关联模板打印相关UI
@@ -157,7 +154,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
 			}
 			this.flowLayoutPanelContainer.Controls.Clear();
 			// Templates are shown newest first by LatestUpdatedDate.
-			foreach (var item in this.Entites.OrderByDescending(t => t.LatestUpdatedDate))
+			foreach (var item in this.Entities.OrderByDescending(t => t.LatestUpdatedDate))
 			{
 				// The front and side styles are given the template's BventId before the cover path
 				// is read or a cover is generated.
@@ -175,7 +172,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
 					Title = item.Title,
 					Tag = item,
 					TextAlign = ContentAlignment.MiddleCenter,
-					BorderColor = Color.FromArgb(227, 227, 227),
+					BorderColor = Builtin.DefaultPanelBorderColor,
 					SelectedBorderColor = Color.FromArgb(75, 101, 175)
 				};
 				string filePath = item.GetDesignCoverImageFilePath();
@@ -235,7 +232,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
 
 		public string TaskName { get; private set; }
 
-		public bool IsAutoSeletetTemplate
+		public bool IsAutoSelectTemplate
 		{
 			get
 			{
@@ -284,20 +281,20 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
 
 		private void autoSelectTemp_CheckStateChanged(object sender, EventArgs e)
 		{
-			this.selectTempTitle.Text = IsAutoSeletetTemplate ? ResourceVisitor.GetString("SelectBadgeTemp_Lable_DefaultTitle", "选择默认模板") : ResourceVisitor.GetString("SelectBadgeTemp_Lable_FixedTitle", "选择固定模板");
+			this.selectTempTitle.Text = IsAutoSelectTemplate ? ResourceVisitor.GetString("SelectBadgeTemp_Lable_DefaultTitle", "选择默认模板") : ResourceVisitor.GetString("SelectBadgeTemp_Lable_FixedTitle", "选择固定模板");
 		}
 
 		private void autoSelectTemp_Click(object sender, EventArgs e)
 		{
 			// Click flips the state itself, and the title then follows through CheckStateChanged.
-			IsAutoSeletetTemplate = !IsAutoSeletetTemplate;
+			IsAutoSelectTemplate = !IsAutoSelectTemplate;
 		}
 
 		private void FrmSelectBadgeTemplate_Shown(object sender, EventArgs e)
 		{
 			// On Shown, the designer's lighter border is replaced with the same grey used for the
 			// template cells.
-			this.autoPanelTaskName.BorderColor = Color.FromArgb(227, 227, 227);
+			this.autoPanelTaskName.BorderColor = Builtin.DefaultPanelBorderColor;
 		}
 	}
 }

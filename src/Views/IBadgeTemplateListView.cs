@@ -6,6 +6,6 @@ namespace Velraren.OnsiteClient.Views
     /// <summary>A list of an event's badge templates to choose from.</summary>
     public interface IBadgeTemplateListView
     {
-        IList<BadgeTemplate> Entites { get; set; }
+        IList<BadgeTemplate> Entities { get; set; }
     }
 }
