@@ -218,7 +218,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
         public string TaskName { get; private set; }
 
         #endregion
-        #region Event Hanlder
+        #region Event Handler
 
         private void BtnCancel_Click(object sender, EventArgs e)
         {

@@ -271,7 +271,7 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.PrintBadge
 			this.DialogResult = DialogResult.OK;
 		}
 
-		private void ttbTaskName_KeyDown(object sender, KeyEventArgs e)
+		private void txtTaskName_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Return)
 			{
