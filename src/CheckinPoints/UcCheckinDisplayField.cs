@@ -3,7 +3,6 @@ using Velraren.OnsiteClient.AppInfrastructure.Utilities;
 using Velraren.OnsiteClient.Entity.Aggregates.BventAggregate;
 using Velraren.OnsiteClient.WinformApp.Properties;
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Velraren.OnsiteClient.WinformApp.UserControls.CheckinPoints
