@@ -2,14 +2,13 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Threading.Tasks;
 using Velraren.OnsiteClient.Entity.Aggregates.BadgeAggregate;
 
 namespace Velraren.OnsiteClient.WinformApp.UserControls.BadgeDesigner
 {
     /// <summary>
-    /// Draws a badge template's front on a worker thread and saves it as the template's cover.
-    /// Its events are raised on that worker thread.
+    /// Draws a badge template's front on the calling thread and saves it as the template's cover.
+    /// Its events are raised on that thread, before GenerateCoverImage returns.
     /// </summary>
     public class BadgeTemplateCoverGenerator
     {
@@ -21,29 +20,26 @@ namespace Velraren.OnsiteClient.WinformApp.UserControls.BadgeDesigner
 
         public event EventHandler<GenerateCoverImageFailedEventArgs> GenerateFailed;
 
-        /// <summary>Starts drawing the cover; Generating, then GenerateSuccessed or GenerateFailed follow.</summary>
+        /// <summary>Draws the cover; Generating, then GenerateSuccessed or GenerateFailed follow.</summary>
         public void GenerateCoverImage(BadgeTemplate design)
         {
-            Task.Run(() =>
+            Image cover;
+            try
             {
-                Image cover;
-                try
-                {
-                    Raise(Generating, new GeneratingCoverImageEventArgs(design, 0));
-                    cover = Draw(design.FrontStyle);
-                    Raise(Generating, new GeneratingCoverImageEventArgs(design, 50));
-                    string path = design.GetDesignCoverImageFilePath();
-                    Directory.CreateDirectory(Path.GetDirectoryName(path));
-                    cover.Save(path, ImageFormat.Png);
-                    Raise(Generating, new GeneratingCoverImageEventArgs(design, 100));
-                }
-                catch (Exception)
-                {
-                    Raise(GenerateFailed, new GenerateCoverImageFailedEventArgs(design));
-                    return;
-                }
-                Raise(GenerateSuccessed, new GenerateCoverImageSuccessedEventArgs(design, cover));
-            });
+                Raise(Generating, new GeneratingCoverImageEventArgs(design, 0));
+                cover = Draw(design.FrontStyle);
+                Raise(Generating, new GeneratingCoverImageEventArgs(design, 50));
+                string path = design.GetDesignCoverImageFilePath();
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
+                cover.Save(path, ImageFormat.Png);
+                Raise(Generating, new GeneratingCoverImageEventArgs(design, 100));
+            }
+            catch (Exception)
+            {
+                Raise(GenerateFailed, new GenerateCoverImageFailedEventArgs(design));
+                return;
+            }
+            Raise(GenerateSuccessed, new GenerateCoverImageSuccessedEventArgs(design, cover));
         }
 
         private static Image Draw(BadgeStyle style)
